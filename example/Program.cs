@@ -10,6 +10,11 @@ using CrystalDecisions.ReportSource;
 using CrystalDecisions.Shared;
 using Mars.Reports.Maintenance.Reports;
 
+if (args.Length == 0)
+{
+	Console.WriteLine("Usage: dotnet run --project example -- REPORT [NAME=VALUE ...]");
+	return 1;
+}
 string name = args[0];
 Type wrapperType = typeof(CachedrptOEM44).Assembly.GetTypes().FirstOrDefault(t => t.Name == "Cached" + name);
 if (wrapperType == null)
@@ -26,9 +31,9 @@ foreach (string setting in args.Skip(1))
 {
 	string[] pair = setting.Split('=', 2);
 	PropertyInfo property = report.GetType().GetProperty("Parameter_" + pair[0]);
-	if (property == null)
+	if (property == null || pair.Length < 2)
 	{
-		Console.WriteLine(name + " has no parameter " + pair[0] + ".");
+		Console.WriteLine(setting + " is not NAME=VALUE for a parameter of " + name + ".");
 		return 1;
 	}
 	((IParameterField)property.GetValue(report)).Value = pair[1];

@@ -80,5 +80,14 @@ namespace Mars.Tests
 				Assert.Null(wrapper.GetCustomizedCacheKey(new RequestContext()));
 			}
 		}
+
+		[Theory]
+		[InlineData("")]
+		[InlineData("rptOEM44 CompanyCD")]
+		public void TheExampleAnswersMissingOrMalformedArgumentsWithExitCodeOne(string commandLine)
+		{
+			MethodInfo main = Assembly.Load("Mars.Example").EntryPoint;
+			Assert.Equal(1, main.Invoke(null, new object[] { commandLine.Split(' ', StringSplitOptions.RemoveEmptyEntries) }));
+		}
 	}
 }

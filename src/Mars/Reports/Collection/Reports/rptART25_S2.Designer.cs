@@ -43,7 +43,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section3 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[0];
+                return this.ReportDefinition.Sections[0];
             }
         }
         
@@ -51,7 +51,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section1 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[1];
+                return this.ReportDefinition.Sections[1];
             }
         }
         
@@ -59,7 +59,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section6 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[2];
+                return this.ReportDefinition.Sections[2];
             }
         }
         
@@ -67,7 +67,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section8 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[3];
+                return this.ReportDefinition.Sections[3];
             }
         }
         
@@ -75,7 +75,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section10 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[4];
+                return this.ReportDefinition.Sections[4];
             }
         }
         
@@ -83,7 +83,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section5 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[5];
+                return this.ReportDefinition.Sections[5];
             }
         }
         
@@ -91,7 +91,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section11 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[6];
+                return this.ReportDefinition.Sections[6];
             }
         }
         
@@ -99,7 +99,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section9 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[7];
+                return this.ReportDefinition.Sections[7];
             }
         }
         
@@ -107,7 +107,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section7 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[8];
+                return this.ReportDefinition.Sections[8];
             }
         }
         
@@ -115,7 +115,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section4 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[9];
+                return this.ReportDefinition.Sections[9];
             }
         }
         
@@ -123,7 +123,7 @@ namespace Mars.Reports.Collection.Reports {
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public CrystalDecisions.CrystalReports.Engine.Section Section2 {
             get {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).ReportDefinition.Sections[10];
+                return this.ReportDefinition.Sections[10];
             }
         }
 
@@ -133,7 +133,7 @@ namespace Mars.Reports.Collection.Reports {
         {
             get
             {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).DataDefinition.ParameterFields[0];
+                return this.DataDefinition.ParameterFields[0];
             }
         }
 
@@ -143,7 +143,7 @@ namespace Mars.Reports.Collection.Reports {
         {
             get
             {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).DataDefinition.ParameterFields[1];
+                return this.DataDefinition.ParameterFields[1];
             }
         }
 
@@ -153,7 +153,7 @@ namespace Mars.Reports.Collection.Reports {
         {
             get
             {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).DataDefinition.ParameterFields[2];
+                return this.DataDefinition.ParameterFields[2];
             }
         }
 
@@ -163,7 +163,7 @@ namespace Mars.Reports.Collection.Reports {
         {
             get
             {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).DataDefinition.ParameterFields[3];
+                return this.DataDefinition.ParameterFields[3];
             }
         }
 
@@ -173,7 +173,7 @@ namespace Mars.Reports.Collection.Reports {
         {
             get
             {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).DataDefinition.ParameterFields[4];
+                return this.DataDefinition.ParameterFields[4];
             }
         }
 
@@ -183,7 +183,7 @@ namespace Mars.Reports.Collection.Reports {
         {
             get
             {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).DataDefinition.ParameterFields[5];
+                return this.DataDefinition.ParameterFields[5];
             }
         }
 
@@ -193,7 +193,7 @@ namespace Mars.Reports.Collection.Reports {
         {
             get
             {
-                return ((CrystalDecisions.CrystalReports.Engine.ReportDocument)(this)).DataDefinition.ParameterFields[6];
+                return this.DataDefinition.ParameterFields[6];
             }
         }
 

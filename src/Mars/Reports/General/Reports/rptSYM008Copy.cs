@@ -73,7 +73,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[0];
+	        return this.ReportDefinition.Sections[0];
 	      }
 	    }
 	    [Browsable(false)]
@@ -82,7 +82,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[1];
+	        return this.ReportDefinition.Sections[1];
 	      }
 	    }
 	    [Browsable(false)]
@@ -91,7 +91,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[2];
+	        return this.ReportDefinition.Sections[2];
 	      }
 	    }
 	    [Browsable(false)]
@@ -100,7 +100,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[3];
+	        return this.ReportDefinition.Sections[3];
 	      }
 	    }
 	    [Browsable(false)]
@@ -109,7 +109,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[4];
+	        return this.ReportDefinition.Sections[4];
 	      }
 	    }
     #endregion

@@ -76,7 +76,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[0];
+	        return this.ReportDefinition.Sections[0];
 	      }
 	    }
 	    [Browsable(false)]
@@ -85,7 +85,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[1];
+	        return this.ReportDefinition.Sections[1];
 	      }
 	    }
 	    [Browsable(false)]
@@ -94,7 +94,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[2];
+	        return this.ReportDefinition.Sections[2];
 	      }
 	    }
 	    [Browsable(false)]
@@ -103,7 +103,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[3];
+	        return this.ReportDefinition.Sections[3];
 	      }
 	    }
 	    [Browsable(false)]
@@ -112,7 +112,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[4];
+	        return this.ReportDefinition.Sections[4];
 	      }
 	    }
 	    [Browsable(false)]
@@ -121,7 +121,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[5];
+	        return this.ReportDefinition.Sections[5];
 	      }
 	    }
 	    [Browsable(false)]
@@ -130,7 +130,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[6];
+	        return this.ReportDefinition.Sections[6];
 	      }
 	    }
 	    [Browsable(false)]
@@ -139,7 +139,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[7];
+	        return this.ReportDefinition.Sections[7];
 	      }
 	    }
 	    [Browsable(false)]
@@ -148,7 +148,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[8];
+	        return this.ReportDefinition.Sections[8];
 	      }
 	    }
     #endregion
@@ -166,7 +166,7 @@ namespace Mars.Reports.General.Reports
 	      // are reordered, this property returns another one.
 	      get
 	      {
-	        return (CrystalDecisions.Shared.IParameterField)this.DataDefinition.ParameterFields[0];
+	        return this.DataDefinition.ParameterFields[0];
 	      }
 	    }
 
@@ -182,7 +182,7 @@ namespace Mars.Reports.General.Reports
 	      // serve this property.
 	      get
 	      {
-	        return (CrystalDecisions.Shared.IParameterField)this.DataDefinition.ParameterFields[1];
+	        return this.DataDefinition.ParameterFields[1];
 	      }
 	    }
 	  #endregion

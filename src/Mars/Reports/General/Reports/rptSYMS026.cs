@@ -73,7 +73,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[0];
+	        return this.ReportDefinition.Sections[0];
 	      }
 	    }
 	    [Browsable(false)]
@@ -82,7 +82,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[1];
+	        return this.ReportDefinition.Sections[1];
 	      }
 	    }
 	    [Browsable(false)]
@@ -91,7 +91,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[2];
+	        return this.ReportDefinition.Sections[2];
 	      }
 	    }
 	    [Browsable(false)]
@@ -100,7 +100,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[3];
+	        return this.ReportDefinition.Sections[3];
 	      }
 	    }
 	    [Browsable(false)]
@@ -109,7 +109,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[4];
+	        return this.ReportDefinition.Sections[4];
 	      }
 	    }
     #endregion
@@ -127,7 +127,7 @@ namespace Mars.Reports.General.Reports
 	      // are reordered, this property returns another one.
 	      get
 	      {
-	        return (CrystalDecisions.Shared.IParameterField)this.DataDefinition.ParameterFields[0];
+	        return this.DataDefinition.ParameterFields[0];
 	      }
 	    }
 
@@ -142,7 +142,7 @@ namespace Mars.Reports.General.Reports
 	      // Index 1 must stay the plant parameter, so the layout needs at least two parameters.
 	      get
 	      {
-	        return (CrystalDecisions.Shared.IParameterField)this.DataDefinition.ParameterFields[1];
+	        return this.DataDefinition.ParameterFields[1];
 	      }
 	    }
 	  #endregion

@@ -74,7 +74,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[0];
+	        return this.ReportDefinition.Sections[0];
 	      }
 	    }
 	    [Browsable(false)]
@@ -83,7 +83,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[1];
+	        return this.ReportDefinition.Sections[1];
 	      }
 	    }
 	    [Browsable(false)]
@@ -92,7 +92,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[2];
+	        return this.ReportDefinition.Sections[2];
 	      }
 	    }
 	    [Browsable(false)]
@@ -101,7 +101,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[3];
+	        return this.ReportDefinition.Sections[3];
 	      }
 	    }
 	    [Browsable(false)]
@@ -110,7 +110,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[4];
+	        return this.ReportDefinition.Sections[4];
 	      }
 	    }
 	    [Browsable(false)]
@@ -119,7 +119,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[5];
+	        return this.ReportDefinition.Sections[5];
 	      }
 	    }
 	    [Browsable(false)]
@@ -128,7 +128,7 @@ namespace Mars.Reports.General.Reports
 	    {
 	      get
 	      {
-	        return (Section) this.ReportDefinition.Sections[6];
+	        return this.ReportDefinition.Sections[6];
 	      }
 	    }
     #endregion
@@ -146,7 +146,7 @@ namespace Mars.Reports.General.Reports
 	      // are reordered, this property returns another one.
 	      get
 	      {
-	        return (CrystalDecisions.Shared.IParameterField)this.DataDefinition.ParameterFields[0];
+	        return this.DataDefinition.ParameterFields[0];
 	      }
 	    }
 
@@ -161,7 +161,7 @@ namespace Mars.Reports.General.Reports
 	      // Index 1 must stay the plant parameter, so the layout needs at least two parameters.
 	      get
 	      {
-	        return (CrystalDecisions.Shared.IParameterField)this.DataDefinition.ParameterFields[1];
+	        return this.DataDefinition.ParameterFields[1];
 	      }
 	    }
 	  #endregion

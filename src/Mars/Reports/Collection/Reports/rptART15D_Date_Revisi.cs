@@ -310,8 +310,7 @@ namespace Mars.Reports.Collection.Reports
 		/// </summary>
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
-			string key = null;
-			return key;
+			return null;
 		}
 	}
 }

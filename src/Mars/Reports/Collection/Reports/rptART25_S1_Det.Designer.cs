@@ -243,8 +243,7 @@ namespace Mars.Reports.Collection.Reports {
         }
         
         public virtual string GetCustomizedCacheKey(RequestContext request) {
-            string key = null;
-            return key;
+            return null;
         }
     }
 }

@@ -229,7 +229,6 @@ namespace Mars.Reports.General.Reports
     /// </summary>
     public virtual string GetCustomizedCacheKey(RequestContext request)
     {
-      string key = null;
       //The key is used to do cache lookup. By default the value returned from
       //RequestContext.GetCacheKey is used.
       //The following are some examples of customization:
@@ -240,7 +239,7 @@ namespace Mars.Reports.General.Reports
       //Basically anything that the report depends on which makes the data unique should be added
       //so proper cache lookups are done.
 
-      return key;
+      return null;
     }     
     #endregion
 	}

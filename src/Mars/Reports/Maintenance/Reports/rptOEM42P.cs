@@ -265,8 +265,7 @@ public rptOEM42P() : base()
 		/// </summary>
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
-			string key = null;
-			return key;
+			return null;
 		}
 
     }

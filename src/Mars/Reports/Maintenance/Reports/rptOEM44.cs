@@ -279,8 +279,7 @@ public rptOEM44() : base()
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
 			// Always returns null, independent of the request's contents.
-			string key = null;
-			return key;
+			return null;
 		}
     }
 }

@@ -277,8 +277,7 @@ namespace Mars.Reports.Maintenance.Reports
 		public virtual string GetCustomizedCacheKey(RequestContext request)
 		{
 			// Gives null for every request, so no request value is folded into this key.
-			string key = null;
-			return key;
+			return null;
 		}
     }
 }
